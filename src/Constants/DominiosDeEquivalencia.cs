@@ -1,0 +1,10 @@
+namespace Constants.Constants
+{
+    /// <summary>
+    /// Domain name used for equivalences.
+    /// </summary>
+    public class DominiosDeEquivalencia
+    {
+        public const string RomaneioAgraria = "RomaneioAgraria";
+    }
+}

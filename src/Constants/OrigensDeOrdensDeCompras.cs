@@ -1,0 +1,10 @@
+namespace Constants.Constants
+{
+    /// <summary>
+    /// Origin text for purchase orders.
+    /// </summary>
+    public class OrigensDeOrdensDeCompras
+    {
+        public const string OrdemDeServicoDORNEVO = "Ordem de Serviço DORNEVO";
+    }
+}

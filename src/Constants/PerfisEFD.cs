@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace Constants.Constants
+{
+    /// <summary>
+    /// EFD profile letters offered as a fixed list.
+    /// </summary>
+    public class PerfisEFD
+    {
+        public const string A = "A";
+        public const string B = "B";
+        public const string C = "C";
+
+        public static List<string> Perfis {
+            // Literal copies of the constants, so a change to one must be repeated here.
+            get { return new List<string>(){"A","B","C" }; }
+        }
+    }
+}

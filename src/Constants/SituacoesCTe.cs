@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace Constants.Constants
+{
+    public class SituacoesCTe
+    {
+        public const string Transmitido = "Transmitido";
+
+        public const string Autorizado = "Autorizado";
+
+        public const string Rejeitado = "Rejeitado";
+
+        public const string Cancelado = "Cancelado";
+
+        public const string Encerrado = "Encerrado";
+
+        /// <summary>
+        /// Builds a new list in declaration order on each read, so callers can modify it freely;
+        /// the values match SituacoesMDFe but belong to a separate class.
+        /// </summary>
+        public static System.Collections.Generic.List<string> Situacoes => new List<string>()
+        {
+            Transmitido,
+            Autorizado,
+            Rejeitado,
+            Cancelado,
+            Encerrado
+        };
+    }
+}
