@@ -1,4 +1,3 @@
-using SELTALIX_BILLING.Repositorios;
 
 namespace Constants.Enumeration
 {
