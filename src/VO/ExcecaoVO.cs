@@ -79,6 +79,12 @@ namespace Constants.VO
                     new ExcecaoVO("CONTACONTABIL_FK02", "Conta do IRPF inexistente!"),
                     new ExcecaoVO("CONTACONTABIL_FK03", "Conta da DFC indexistente!"),
 
+                    //MovimentODeAnimal
+                    new ExcecaoVO("MOVIMENTODEANIMAL_UK", "Animal consta mais de uma vez no movimento!"),
+                    new ExcecaoVO("MOVIMENTODEANIMAL_FK01", "Movimento inexistente!"),
+                    new ExcecaoVO("MOVIMENTODEANIMAL_FK02", "Animal inexistente!"),
+                    new ExcecaoVO("TRANSFERENCIADEANIMAIS_FK03", "Pesagem/vacinação inexistente!"),
+
                     //Animal
                     new ExcecaoVO("ANIMAL_UK01", "Outro animal com a mesma identificação já consta no rebanho!"),
                     new ExcecaoVO("ANIMAL_FK01", "Raça não cadastrada!"),
@@ -89,12 +95,6 @@ namespace Constants.VO
                     new ExcecaoVO("MOVIMENTODEREBANHO_FK03", "Responsável pela GTA não consta no cadastro de empresas!"),
                     new ExcecaoVO("MOVIMENTODEREBANHO_FK04", "Nota fiscal de fornecedor não encontrada!"),
                     new ExcecaoVO("MOVIMENTODEREBANHO_FK05", "Nota fiscal de saída não encontrada!"),
-
-                    //MovimentODeAnimal
-                    new ExcecaoVO("MOVIMENTODEANIMAL_UK", "Animal consta mais de uma vez no movimento!"),
-                    new ExcecaoVO("MOVIMENTODEANIMAL_FK01", "Movimento inexistente!"),
-                    new ExcecaoVO("MOVIMENTODEANIMAL_FK02", "Animal inexistente!"),
-                    new ExcecaoVO("TRANSFERENCIADEANIMAIS_FK03", "Pesagem/vacinação inexistente!"),
 
                     //DescontoEmRomaneio
                     new ExcecaoVO("DESCONTOEMROMANEIO_FK02", "Variável referenciada em cargas de grãos!"),
@@ -141,6 +141,9 @@ namespace Constants.VO
                     new ExcecaoVO("ITEMDENOTAFISCALDEFORNECEDOR_FK09", "Classificação de produto não encontrada!"),
                     new ExcecaoVO("ITEMDENOTAFISCALDEFORNECEDOR_FK10", "Local de armazenagem de origem não encontrado!"),
 
+                    //RetencaoEmNotaFiscalDeFornecedor
+                    new ExcecaoVO("RETENCAOEMNOTAFISCALDEFORNECEDOR_FK01", "Nota fiscal não encontrada!"),
+
                     //NotaFiscalDeFornecedor
                     new ExcecaoVO("NOTAFISCALDEFORNECEDOR_FK01", "Emitente não cadastrado!"),
                     new ExcecaoVO("NOTAFISCALDEFORNECEDOR_FK04", "Destinatário não cadastrado!"),
@@ -149,9 +152,6 @@ namespace Constants.VO
                     new ExcecaoVO("NOTAFISCALDEFORNECEDOR_FK09", "Inscrição estadual não encontrada!"),
                     new ExcecaoVO("NOTAFISCALDEFORNECEDOR_FK10", "Remetente não encontrado!"),
                     new ExcecaoVO("NOTAFISCALDEFORNECEDOR_UK01", "A nota já consta no sistema!"),
-
-                    //RetencaoEmNotaFiscalDeFornecedor
-                    new ExcecaoVO("RETENCAOEMNOTAFISCALDEFORNECEDOR_FK01", "Nota fiscal não encontrada!"),
 
                     //ContaAPagar
                     new ExcecaoVO("CONTAAPAGAR_FK01", "Empresa não cadastrada!"),
@@ -336,6 +336,9 @@ namespace Constants.VO
                     new ExcecaoVO("VERBADEBUDGET_FK01", "Orçamento não encontrado!"),
                     new ExcecaoVO("VERBADEBUDGET_FK02", "Conta contábil inexistente!"),
 
+                    //ApropriacaoDoBudget
+                    new ExcecaoVO("APROPRIACAODOBUDGET_FK01", "Budget não encontrado!"),
+
                     //Budget
                     new ExcecaoVO("BUDGET_UK01", "A versão do orçamento já existe!"),
                     new ExcecaoVO("BUDGET_FK01", "Ano não encontrado!"),
@@ -351,9 +354,6 @@ namespace Constants.VO
 
                     //PrazoDePagamento
                     new ExcecaoVO("PRAZODEPAGAMENTO_FK01", "Faixa de prazo inexistente!"),
-
-                    //ApropriacaoDoBudget
-                    new ExcecaoVO("APROPRIACAODOBUDGET_FK01", "Budget não encontrado!"),
 
                     //EntregaDeContratoDeVendaDeGraos
                     new ExcecaoVO("ENTREGADECONTRATODEVENDADEGRAOS_FK01", "Contrato não encontrado!"),
@@ -497,6 +497,7 @@ namespace Constants.VO
                     new ExcecaoVO("RECEITADENOTAFISCALDESERVICOS_FK04", "Contrato não encontrado!"),
 
                     //NotaFiscalDeServicos
+                    new ExcecaoVO("ITEMDENOTAFISCALDESERVICOS_FK03", "Não é possível excluir o contrato devido a vinculações com notas fiscais. Recomenda-se inativá-lo e criar um novo!"),
                     new ExcecaoVO("NOTAFISCALDESERVICOS_FK01", "CFOP não encontrado!"),
                     new ExcecaoVO("NOTAFISCALDESERVICOS_FK02", "Empresa não encontrada!"),
                     new ExcecaoVO("NOTAFISCALDESERVICOS_FK03", "Cliente não encontrado!"),
@@ -519,6 +520,10 @@ namespace Constants.VO
                     new ExcecaoVO("TRANSFERENCIADEESTOQUE_FK01", "Local de origem não encontrado!"),
                     new ExcecaoVO("TRANSFERENCIADEESTOQUE_FK02", "Local de destino não encontrado!"),
                     new ExcecaoVO("TRANSFERENCIADEESTOQUE_FK03", "Item de estoque não encontrado!"),
+
+                    //JustificativaDeDiferencaDePesagem
+                    new ExcecaoVO("JUSTIFICATIVADEDIFERENCADEPESAGEM_FK01", "Pesagem não encontrada!"),
+                    new ExcecaoVO("JUSTIFICATIVADEDIFERENCADEPESAGEM_FK02", "Usuário não encontrado!"),
 
                     //Pesagem
                     new ExcecaoVO("PESAGEM_UK01", "Ticket já existente!"),
@@ -876,14 +881,14 @@ namespace Constants.VO
                     new ExcecaoVO("MDFE_FK02", "Inscrição estadual não encontrada!"),
                     new ExcecaoVO("MDFE_FK04", "Seguradora não encontrada!"),
 
-                    //Veiculo
-                    new ExcecaoVO("VEICULO_FK01", "Proprietário não encontrado!"),
-                    new ExcecaoVO("VEICULO_FK02", "Unidade da federação não encontrada!"),
-
                     //ProprietarioDeVeiculo
                     new ExcecaoVO("PROPRIETARIODEVEICULO_FK01", "Unidade da federação não encontrada!"),
                     new ExcecaoVO("PROPRIETARIODEVEICULO_FK02", "Fornecedor não encontrado!"),
                     new ExcecaoVO("PROPRIETARIODEVEICULO_UK01", "Cnpj/Cpf de proprietário de veículo já utilizado!"),
+
+                    //Veiculo
+                    new ExcecaoVO("VEICULO_FK01", "Proprietário não encontrado!"),
+                    new ExcecaoVO("VEICULO_FK02", "Unidade da federação não encontrada!"),
 
                     //Condutor
                     new ExcecaoVO("CONDUTOR_FK01", "Fornecedor/funcionário não encontrado!"),
@@ -897,10 +902,6 @@ namespace Constants.VO
                     //PedidoDeVenda
                     new ExcecaoVO("PEDIDODEVENDA_FK01", "Empresa não encontrada!"),
                     new ExcecaoVO("PEDIDODEVENDA_FK02", "Cliente não encontrado!"),
-
-                    //JustificativaDeDiferencaDePesagem
-                    new ExcecaoVO("JUSTIFICATIVADEDIFERENCADEPESAGEM_FK01", "Pesagem não encontrada!"),
-                    new ExcecaoVO("JUSTIFICATIVADEDIFERENCADEPESAGEM_FK02", "Usuário não encontrado!"),
 
                     //LeituraDeDORNEVO
                     new ExcecaoVO("LEITURAJMK_FK01", "Cliente referenciado na leitura não existe!"),
@@ -974,9 +975,6 @@ namespace Constants.VO
 
                     //FolhaDeServico
                     new ExcecaoVO("ITEMDEFOLHADESERVICOS_FK04", "Não é possível excluir o contrato devido a vinculações com folhas de serviços. Recomenda-se inativá-lo e criar um novo!"),
-
-                    //NotaFiscalDeServicos
-                    new ExcecaoVO("ITEMDENOTAFISCALDESERVICOS_FK03", "Não é possível excluir o contrato devido a vinculações com notas fiscais. Recomenda-se inativá-lo e criar um novo!"),
 
                     //PalletDaProducaoPacking
                     new ExcecaoVO("PALLETDAPRODUCAOPACKING_UK01", "Já existe um pallet com este número para a mesma packing house. Verifique os números dos pallets e tente novamente!")
