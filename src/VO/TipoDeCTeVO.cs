@@ -21,7 +21,7 @@ namespace Constants.VO
 		/// <summary>
 		/// Only instances named in this list can be found by Tipo or returned by Tipos.
 		/// </summary>
-		private static readonly List<TipoDeCTeVO> tipos = new List<TipoDeCTeVO> { Normal, ComplementoDeValores, Substituicao };
+		private static readonly List<TipoDeCTeVO> tipos = new List<TipoDeCTeVO> { Normal, ComplementoDeValores, Substituicao, Simplificado, SimplificadoSubstituicao };
 		private static readonly Dictionary<int, TipoDeCTeVO> tiposDic = tipos.ToDictionary(t => t.Codigo);
 		public static List<TipoDeCTeVO> Tipos => tipos;
 

@@ -20,7 +20,7 @@ namespace Constants.VO
 
 		public TipoDeChavePixVO() { }
 
-		private static readonly List<TipoDeChavePixVO> modalidades = new List<TipoDeChavePixVO> { Tipo01Telefone, Tipo02Email, Tipo03CpfCnpj, Tipo04Aleatoria };
+		private static readonly List<TipoDeChavePixVO> modalidades = new List<TipoDeChavePixVO> { Tipo01Telefone, Tipo02Email, Tipo03CpfCnpj, Tipo04Aleatoria, Tipo05DadosBancarios };
 		private static readonly Dictionary<string, TipoDeChavePixVO> dicionario = modalidades.ToDictionary(t => t.Codigo);
 		
 		public override bool Equals(object obj)

@@ -10,7 +10,7 @@ namespace Constants.VO
 	{
 		public static TipoDeEmitenteDeMDFeVO PrestadorDeServico = new TipoDeEmitenteDeMDFeVO(1, "1 - Prestador de serviço de transporte");
 		public static TipoDeEmitenteDeMDFeVO CargaPropria = new TipoDeEmitenteDeMDFeVO(2, "2 - Transportador de carga própria");
-		public static TipoDeEmitenteDeMDFeVO PrestadorDeServicoCTeGlobalizado = new TipoDeEmitenteDeMDFeVO(9, "3 - Prestador de serviço - CTe globalizado");
+		public static TipoDeEmitenteDeMDFeVO PrestadorDeServicoCTeGlobalizado = new TipoDeEmitenteDeMDFeVO(3, "3 - Prestador de serviço - CTe globalizado");
 		
 		public int Codigo { get; set; }
 

@@ -23,7 +23,8 @@ namespace Constants.VO
             NotaFiscalDeFornecedor,
             ContaAPagar,
             OrdemDeCompra,
-            RequisicaoDeCompra
+            RequisicaoDeCompra,
+            ContaAReceber
         };
 
         /// <summary>
