@@ -16,5 +16,13 @@ namespace Constants.Tests
             Assert.Null(Bancos.Banco("999"));
             Assert.Equal(new[] { "341", "001", "237", "033", "748" }, Bancos.Todos.ConvertAll(b => b.Codigo));
         }
+
+        [Fact]
+        public void CodigoExatoECodigoNuloLanca()
+        {
+            Assert.Null(Bancos.Banco("37"));
+            Assert.Throws<System.ArgumentNullException>(() => Bancos.Banco(null));
+            Assert.Same(Bancos.Todos, Bancos.Todos);
+        }
     }
 }
