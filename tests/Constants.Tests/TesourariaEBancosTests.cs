@@ -30,8 +30,9 @@ namespace Constants.Tests
             Tabela.Confere(TipoDeChavePixVO.Tipos(), t => t.Codigo, TipoDeChavePixVO.Tipo, "1");
             Tabela.Confere(TipoDeTransferenciaEntreContasVO.Tipos, t => t.Id, TipoDeTransferenciaEntreContasVO.Tipo, 11);
             Tabela.Confere(SistemaDeAmortizacaoVO.Sistemas(), t => t.Codigo, SistemaDeAmortizacaoVO.Situacao, "sac");
-            Tabela.Confere<SituacaoDeCambioVO, int?>(new[] { SituacaoDeCambioVO.EmAberto, SituacaoDeCambioVO.Fixado, SituacaoDeCambioVO.NaoSeAplica }, t => t.Id, SituacaoDeCambioVO.Situacao, 4);
-            Tabela.Confere(new[] { SituacaoDeCambioVO.EmAberto, SituacaoDeCambioVO.Fixado, SituacaoDeCambioVO.NaoSeAplica }, t => t.Nome, SituacaoDeCambioVO.Situacao, "em aberto");
+            var situacoesDeCambio = new[] { SituacaoDeCambioVO.EmAberto, SituacaoDeCambioVO.Fixado, SituacaoDeCambioVO.NaoSeAplica };
+            Tabela.Confere<SituacaoDeCambioVO, int?>(situacoesDeCambio, t => t.Id, SituacaoDeCambioVO.Situacao, 4);
+            Tabela.Confere(situacoesDeCambio, t => t.Nome, SituacaoDeCambioVO.Situacao, "em aberto");
         }
 
         [Fact]
