@@ -193,18 +193,13 @@ namespace Constants.Constants {
             }
         }
 
-        /// <summary>
-        /// The last comparison uses the literal "NotaFiscalDeSaida", not the NotaFiscalDeSaida
-        /// constant, whose value is "Nota Fiscal de Saída". An origin stored from that constant
-        /// does not match here.
-        /// </summary>
         private bool requerImovelRural(string origem) {
             return
                 origem == OrigensDeLancamentosContabeis.ContasAPagar ||
                 origem == OrigensDeLancamentosContabeis.ContasAReceber ||
                 origem == OrigensDeLancamentosContabeis.Fatura ||
                 origem == OrigensDeLancamentosContabeis.NotaFiscalDeFornecedor ||
-                origem == "NotaFiscalDeSaida";
+                origem == OrigensDeLancamentosContabeis.NotaFiscalDeSaida;
         } 
         #endregion
     }

@@ -32,7 +32,7 @@ namespace Constants.Tests
         [InlineData(OrigensDeLancamentosContabeis.ContasAPagar, true)]
         [InlineData(OrigensDeLancamentosContabeis.ContasAReceber, true)]
         [InlineData(OrigensDeLancamentosContabeis.NotaFiscalDeFornecedor, true)]
-        [InlineData("NotaFiscalDeSaida", true)]
+        [InlineData(OrigensDeLancamentosContabeis.NotaFiscalDeSaida, true)]
         [InlineData(OrigensDeLancamentosContabeis.Manual, false)]
         [InlineData(null, false)]
         public void RequerImovelRural(string origem, bool requer)
