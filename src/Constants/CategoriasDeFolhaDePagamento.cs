@@ -21,12 +21,13 @@ namespace Constants.Constants
         /// later reader.
         /// </summary>
         static List<string> categorias;
+        static readonly object trava = new object();
         public static List<string> Categorias
         {
             get
             {
-                // Not synchronized; concurrent first reads can each build the list.
-                if (categorias == null) inicializa();
+                // Locked, so concurrent first reads build the list once and never see it half filled.
+                lock (trava) if (categorias == null) inicializa();
                 return categorias;
             }
         }

@@ -16,12 +16,13 @@ namespace Constants.Constants
         /// every later reader.
         /// </summary>
         static List<string> destinos;
+        static readonly object trava = new object();
         public static List<string> Destinos
         {
             get
             {
-                // Not synchronized; concurrent first reads can each build the list.
-                if (destinos == null) inicializaDestinos();
+                // Locked, so concurrent first reads build the list once and never see it half filled.
+                lock (trava) if (destinos == null) inicializaDestinos();
                 return destinos;
             }
         }

@@ -437,8 +437,8 @@ namespace Constants.Constants
         public const int AjustesDeCompetencia = 549;
         public const int AjustesDeCompetenciaConsultar = 550;
         public const int AjustesDeCompetenciaIncluir = 551;
-        public const int AjustesDeCompetenciaAlterar = 551;
-        public const int AjustesDeCompetenciaExcluir = 551;
+        public const int AjustesDeCompetenciaAlterar = 552;
+        public const int AjustesDeCompetenciaExcluir = 553;
         public const int DiarioContabil = 570;
         public const int ConciliacoesDeFornecedores = 634;
         public const int CustosPorSafra = 792;

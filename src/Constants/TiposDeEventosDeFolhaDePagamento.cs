@@ -20,6 +20,7 @@ namespace Constants.Constants
         /// Shared list, built on first read and then returned as the same instance to every caller.
         /// </summary>
         private static List<string> tipos;
+        private static readonly object trava = new object();
 
         /// <summary>
         /// Retorna uma lista contendo os tipos de eventos de folha de pagamento válidos.
@@ -28,9 +29,9 @@ namespace Constants.Constants
         {
             get
             {
-                // The first read builds the list. The null check has no lock, so two threads
-                // reading at the same time may each build one.
-                if(tipos == null)
+                // The first read builds the list. The null check is locked, so two threads
+                // reading at the same time build it once.
+                lock (trava) if(tipos == null)
                 {
                     inicializa();
                 }

@@ -11,6 +11,7 @@ namespace Constants.Constants
         public const string Mensal = "Mensal";
 
         private static List<string> tipos;
+        private static readonly object trava = new object();
 
         /// <summary>
         /// Retorna uma lista contendo os tipos de lotes válidos.
@@ -19,8 +20,8 @@ namespace Constants.Constants
         {
             get
             {
-                // Built once on first read; every later read returns this same shared instance.
-                if(tipos == null)
+                // Built once on first read, under the lock; every later read returns this same shared instance.
+                lock (trava) if(tipos == null)
                 {
                     tipos = new List<string>();
 

@@ -30,6 +30,13 @@ namespace Constants.Tests
             Assert.All(Constantes(typeof(ElementosDeInterface)), id => Assert.True((int)id > 0));
         }
 
+        [Fact]
+        public void DireitosDeAjustesDeCompetenciaSeparados()
+        {
+            var direitos = new[] { ElementosDeInterface.AjustesDeCompetenciaConsultar, ElementosDeInterface.AjustesDeCompetenciaIncluir, ElementosDeInterface.AjustesDeCompetenciaAlterar, ElementosDeInterface.AjustesDeCompetenciaExcluir };
+            Assert.Equal(direitos.Length, direitos.Distinct().Count());
+        }
+
         private static object[] Constantes(Type classe)
             => classe.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.IsLiteral).Select(f => f.GetValue(null)).ToArray();
     }
