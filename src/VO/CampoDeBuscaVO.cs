@@ -31,8 +31,8 @@ namespace Constants.VO
         public override int GetHashCode()
         {
             // Hashing only Nome stays consistent with Equals, because equal instances share Nome.
-            // Nome must be non-null here.
-            return Nome.GetHashCode();
+            // A null Nome hashes to 0.
+            return Nome?.GetHashCode() ?? 0;
         }
 
         public static bool operator ==(CampoDeBuscaVO left, CampoDeBuscaVO right)

@@ -782,11 +782,11 @@ namespace Constants.VO
                     new ExcecaoVO("MOEDA_UK01", "Moeda já cadastrada!"),
 
                     //ItemDeConfirmacaoDeEntrega
-                    new ExcecaoVO("ITEMDECONFIRMACAODEENTREGA_FK01", "Confirmação de entrega encontrada!"),
+                    new ExcecaoVO("ITEMDECONFIRMACAODEENTREGA_FK01", "Confirmação de entrega não encontrada!"),
                     new ExcecaoVO("ITEMDECONFIRMACAODEENTREGA_FK02", "Tabela de classificação não encontrada!"),
 
                     //VolumeDeConfirmacaoDeEntrega
-                    new ExcecaoVO("VOLUMEDECONFIRMACAODEENTREGA_FK01", "Confirmação de entrega encontrada!"),
+                    new ExcecaoVO("VOLUMEDECONFIRMACAODEENTREGA_FK01", "Confirmação de entrega não encontrada!"),
                     new ExcecaoVO("VOLUMEDECONFIRMACAODEENTREGA_FK02", "Volume de nota fiscal de saída não encontrado!"),
 
                     //ApropriacaoDeEntregaAContratoDeVenda
@@ -840,7 +840,7 @@ namespace Constants.VO
                     //ReciboDeServicos
                     new ExcecaoVO("RECIBODESERVICOS_FK01", "Empresa não cadastrada!"),
                     new ExcecaoVO("RECIBODESERVICOS_FK02", "Cliente não cadastrado!"),
-                    new ExcecaoVO("RECIBODESERVICOS_FK02", "Unidade de negócio não cadastrada!"),
+                    new ExcecaoVO("RECIBODESERVICOS_FK03", "Unidade de negócio não cadastrada!"),
 
                     //ItemDeApontamentoDeMaoDeObra
                     new ExcecaoVO("ITEMDEAPONTAMENTODEMAODEOBRA_FK01", "Apontamento não encontrado!"),

@@ -13,9 +13,11 @@ namespace Constants.VO
 		public static TipoDeNaturezaDeOperacaoVO Entrada = new TipoDeNaturezaDeOperacaoVO(0, "Entrada");
 		public static TipoDeNaturezaDeOperacaoVO Saida = new TipoDeNaturezaDeOperacaoVO(1, "Saída");
 
-		public int Id { get; }
+		[DataMember]
+		public int Id { get; private set; }
 
-		public string Nome { get; }
+		[DataMember]
+		public string Nome { get; private set; }
 
 		/// <summary>
 		/// Must stay below Entrada and Saida. Static fields initialize in textual order, so a list

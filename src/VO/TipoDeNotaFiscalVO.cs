@@ -37,8 +37,10 @@ namespace Constants.VO
 
         private static readonly Dictionary<int, TipoDeNotaFiscalVO> dicionarioDeTipos = tipos.ToDictionary(t => t.Id);
 
-        public int Id { get; }
-        public string Nome { get; }
+        [DataMember]
+        public int Id { get; private set; }
+        [DataMember]
+        public string Nome { get; private set; }
 
         public override bool Equals(object obj)
         {

@@ -161,7 +161,7 @@ namespace Constants.VO
                 return true;
             }
 
-            return (obj is TipoDeTransferenciaEntreContasVO tipo) && this.Nome == tipo.Nome;
+            return (obj is TipoDeTransferenciaEntreContasVO tipo) && this.Id == tipo.Id;
         }
 
         public override int GetHashCode()

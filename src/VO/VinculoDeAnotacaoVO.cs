@@ -52,7 +52,7 @@ namespace Constants.VO
 
         public override int GetHashCode()
         {
-            return Nome.GetHashCode();
+            return Nome?.GetHashCode() ?? 0;
         }
 
         public static bool operator ==(VinculoDeAnotacaoVO left, VinculoDeAnotacaoVO right)

@@ -44,6 +44,13 @@ namespace Constants.Tests
             Assert.True(nota == TipoDeNotaFiscalDeSaidaVO.NotaFiscal);
         }
 
+        [Fact]
+        public void DirecoesDeOperacaoIdaEVolta()
+        {
+            Assert.True(IdaEVolta(TipoDeNaturezaDeOperacaoVO.Saida).Copia == TipoDeNaturezaDeOperacaoVO.Saida);
+            Assert.True(IdaEVolta(TipoDeNotaFiscalVO.Saida).Copia == TipoDeNotaFiscalVO.Saida);
+        }
+
         private static (XElement Xml, T Copia) IdaEVolta<T>(T valor)
         {
             var serializador = new DataContractSerializer(typeof(T));

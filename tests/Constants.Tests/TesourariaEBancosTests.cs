@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Constants.Constants;
 using Constants.VO;
@@ -52,6 +53,9 @@ namespace Constants.Tests
             Assert.Equal(new[] { 3, 4 }, tipos.Where(t => t.IsEntreEmpresas && t.ExigeContaContabil).Select(t => t.Id));
             Assert.Equal(TipoDeTransferenciaEntreContasVO.Aplicacao.TiposDeContasDeOrigemCompativeis, TipoDeTransferenciaEntreContasVO.Resgate.TiposDeContasDeDestinoCompativeis);
             Assert.Equal(new[] { "PASSIVO" }, TipoDeTransferenciaEntreContasVO.PagamentoDeCartao.TiposDeContasDeDestinoCompativeis);
+            var refeito = new TipoDeTransferenciaEntreContasVO { Id = 5 };
+            Assert.True(refeito == TipoDeTransferenciaEntreContasVO.Tipo(5));
+            Assert.Contains(refeito, new HashSet<TipoDeTransferenciaEntreContasVO>(tipos));
         }
 
         [Fact]
