@@ -13,7 +13,7 @@ namespace Constants.Constants {
             get {
                 // EmBranco comes first, so it is the first option in the list even though it is
                 // declared last.
-                return new List<string> { EmBranco, DataDeEmissao, DataCorrente }; ; ;
+                return new List<string> { EmBranco, DataDeEmissao, DataCorrente };
             }
         }
     }

@@ -18,7 +18,7 @@ namespace Constants.Constants
         /// Builds a new list in declaration order on each read, so callers can modify it freely;
         /// the values match SituacoesMDFe but belong to a separate class.
         /// </summary>
-        public static System.Collections.Generic.List<string> Situacoes => new List<string>()
+        public static List<string> Situacoes => new List<string>()
         {
             Transmitido,
             Autorizado,

@@ -18,7 +18,7 @@ namespace Constants.Constants
         /// Builds a new list in declaration order on each read; the values match SituacoesCTe but
         /// belong to a separate class.
         /// </summary>
-        public static System.Collections.Generic.List<string> Situacoes => new List<string>()
+        public static List<string> Situacoes => new List<string>()
         {
             Transmitido,
             Autorizado,
