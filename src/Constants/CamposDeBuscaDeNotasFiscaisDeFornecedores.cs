@@ -9,11 +9,11 @@ namespace Constants.Constants
     /// </summary>
     public class CamposDeBuscaDeNotasFiscaisDeFornecedores
     {
-        public static readonly CampoDeBuscaVO NumeroDaNotaFiscal = new CampoDeBuscaVO("Numero da NF", "Inteiro");
-        public static readonly CampoDeBuscaVO NumeroDaOS = new CampoDeBuscaVO("Numero da OS", "Inteiro");
-        public static readonly CampoDeBuscaVO NomeDoFornecedor = new CampoDeBuscaVO("Nome do Fornecedor", "Texto");
-        public static readonly CampoDeBuscaVO CNPJDoFornecedor = new CampoDeBuscaVO("CNPJ do Fornecedor", "Texto");
-        public static readonly CampoDeBuscaVO CPFDoFornecedor = new CampoDeBuscaVO("CPF do Fornecedor", "Texto");
+        public static readonly CampoDeBuscaVO NumeroDaNotaFiscal = new CampoDeBuscaVO("Numero da NF", TiposDeCamposDeBusca.Inteiro);
+        public static readonly CampoDeBuscaVO NumeroDaOS = new CampoDeBuscaVO("Numero da OS", TiposDeCamposDeBusca.Inteiro);
+        public static readonly CampoDeBuscaVO NomeDoFornecedor = new CampoDeBuscaVO("Nome do Fornecedor", TiposDeCamposDeBusca.Texto);
+        public static readonly CampoDeBuscaVO CNPJDoFornecedor = new CampoDeBuscaVO("CNPJ do Fornecedor", TiposDeCamposDeBusca.Texto);
+        public static readonly CampoDeBuscaVO CPFDoFornecedor = new CampoDeBuscaVO("CPF do Fornecedor", TiposDeCamposDeBusca.Texto);
 
         /// <summary>
         /// Superset of every field; Campo searches this list, so a new field must be added here to

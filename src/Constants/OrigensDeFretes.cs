@@ -26,8 +26,8 @@ namespace Constants.Constants
         {
             switch (origemDeFrete)
             {
-                case NotaFiscalDeFornecedor: return "FreteDeCompra";
-                case NotaFiscalDeSaida: return "FreteDeVenda";
+                case NotaFiscalDeFornecedor: return OrigensDeLancamentosContabeis.FreteDeCompra;
+                case NotaFiscalDeSaida: return OrigensDeLancamentosContabeis.FreteDeVenda;
                 default: return null;
             }
         }

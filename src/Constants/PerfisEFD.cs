@@ -12,8 +12,7 @@ namespace Constants.Constants
         public const string C = "C";
 
         public static List<string> Perfis {
-            // Literal copies of the constants, so a change to one must be repeated here.
-            get { return new List<string>(){"A","B","C" }; }
+            get { return new List<string>() { A, B, C }; }
         }
     }
 }
