@@ -51,7 +51,7 @@ namespace Constants.VO
                 // matching.
                 excecoes = new List<ExcecaoVO>()
                 {
-                    //EvenotoDeFolhaDePagamento
+                    //EventoDeFolhaDePagamento
                     new ExcecaoVO("EVENTODEFOLHADEPAGAMENTO_UK01", "Evento já cadastrado!"),
 
                     //ParametroDeFolhaDePagamento
@@ -79,7 +79,7 @@ namespace Constants.VO
                     new ExcecaoVO("CONTACONTABIL_FK02", "Conta do IRPF inexistente!"),
                     new ExcecaoVO("CONTACONTABIL_FK03", "Conta da DFC indexistente!"),
 
-                    //MovimentODeAnimal
+                    //MovimentoDeAnimal
                     new ExcecaoVO("MOVIMENTODEANIMAL_UK", "Animal consta mais de uma vez no movimento!"),
                     new ExcecaoVO("MOVIMENTODEANIMAL_FK01", "Movimento inexistente!"),
                     new ExcecaoVO("MOVIMENTODEANIMAL_FK02", "Animal inexistente!"),

@@ -14,10 +14,9 @@ namespace Constants.VO
         public static IndicadorAtividadeSpedVO Outros1 = new IndicadorAtividadeSpedVO(1, "1 - Outros");
 
         /// <summary>
-        /// The field is named situacoes, but it holds indicators. It must stay below the two fields
-        /// it lists, because static initializers run in text order.
+        /// Must stay below the two fields it lists, because static initializers run in text order.
         /// </summary>
-        private static readonly List<IndicadorAtividadeSpedVO> situacoes = new List<IndicadorAtividadeSpedVO>
+        private static readonly List<IndicadorAtividadeSpedVO> indicadores = new List<IndicadorAtividadeSpedVO>
         {
             IndustrialOuEquiparado0,
             Outros1
@@ -36,7 +35,7 @@ namespace Constants.VO
         /// <summary>
         /// A repeated code throws when the type is initialized.
         /// </summary>
-        private static readonly Dictionary<int, IndicadorAtividadeSpedVO> dicionario = situacoes.ToDictionary(t => t.Codigo);
+        private static readonly Dictionary<int, IndicadorAtividadeSpedVO> dicionario = indicadores.ToDictionary(t => t.Codigo);
 
         public override bool Equals(object obj)
         {
@@ -82,7 +81,7 @@ namespace Constants.VO
         /// </summary>
         public static List<IndicadorAtividadeSpedVO> Indicadores()
         {
-            return situacoes;
+            return indicadores;
         }
     }
 }

@@ -10,13 +10,10 @@ namespace Constants.VO
         public string CodigoIso { get; set; }
         public string CodigoRfb { get; set; }
 
-        /// <summary>
-        /// The codigoOnu argument is stored in CodigoIso.
-        /// </summary>
-        private PaisVO(string nome, string codigoOnu, string codigoRfb)
+        private PaisVO(string nome, string codigoIso, string codigoRfb)
         {
             Nome = nome;
-            CodigoIso = codigoOnu;
+            CodigoIso = codigoIso;
             CodigoRfb = codigoRfb;
         }
 

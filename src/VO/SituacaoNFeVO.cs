@@ -49,12 +49,12 @@ namespace Constants.VO
                 return true;
             }
 
-            if (!(obj is SituacaoNFeVO difeitoDeCultivo))
+            if (!(obj is SituacaoNFeVO situacao))
             {
                 return false;
             }
 
-            return Codigo == difeitoDeCultivo.Codigo;
+            return Codigo == situacao.Codigo;
         }
 
         public override int GetHashCode()
