@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Constants.Constants;
 
 namespace Constants.VO
 {
@@ -67,7 +68,7 @@ namespace Constants.VO
         /// PRIMEIRA/SEGUNDA/TERCEIRA.
         /// </summary>
         public static List<string> Nomes(string modelo) =>
-            (string.IsNullOrWhiteSpace(modelo) || modelo == "1") ? 
+            (string.IsNullOrWhiteSpace(modelo) || modelo == ModelosSafras.Modelo1) ? 
             Safras.Select(s => s.Nome).ToList() : SafrasModelo2.Select(s => s.Nome).ToList();
 
         private SafraVO(string nome)

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Constants.Constants;
 
 namespace Constants.VO
 {
@@ -71,7 +72,7 @@ namespace Constants.VO
         /// </summary>
         public static List<TipoDeEstoqueVO> Tipos(string vertical)
         {
-            if (vertical == "Agrícola")
+            if (vertical == Verticais.Agricola)
             {
                 return tipos.Where(t => t.ExisteNoVerticalAgricola).ToList();
             }

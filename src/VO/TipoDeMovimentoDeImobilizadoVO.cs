@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using Constants.Constants;
 
 namespace Constants.VO
 {
@@ -14,7 +15,7 @@ namespace Constants.VO
         /// This is the only predefined movement, and there is no lookup by id.
         /// </summary>
         public static TipoDeMovimentoDeImobilizadoVO Depreciacao =
-            new TipoDeMovimentoDeImobilizadoVO(1, "Depreciação", "Saída");
+            new TipoDeMovimentoDeImobilizadoVO(1, "Depreciação", NaturezaDeMovimentoDeImobilizado.Saida);
 
         [DataMember(Name = "A")]
         public int Id { get; set; }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Constants.Constants;
 
 namespace Constants.VO
 {
@@ -13,19 +14,19 @@ namespace Constants.VO
         /// Ids are not in list order: transfers use 10 and 11, while 4 and 8 stay with the "other"
         /// entries and sales.
         /// </summary>
-        public static TipoDeMovimentoDeRebanhoVO Inventario = new TipoDeMovimentoDeRebanhoVO(1, "Inventário", "Entrada");
-        public static TipoDeMovimentoDeRebanhoVO Compra = new TipoDeMovimentoDeRebanhoVO(2, "Compra", "Entrada");
-        public static TipoDeMovimentoDeRebanhoVO Nascimento = new TipoDeMovimentoDeRebanhoVO(3, "Nascimento", "Entrada");
-        public static TipoDeMovimentoDeRebanhoVO EntradaPorTransferencia = new TipoDeMovimentoDeRebanhoVO(10, "Entrada por transferência", "Entrada");
-        public static TipoDeMovimentoDeRebanhoVO OutrasEntradas = new TipoDeMovimentoDeRebanhoVO(4, "Outras entradas", "Entrada");
+        public static TipoDeMovimentoDeRebanhoVO Inventario = new TipoDeMovimentoDeRebanhoVO(1, "Inventário", NaturezasDeMovimentosDeRebanho.Entrada);
+        public static TipoDeMovimentoDeRebanhoVO Compra = new TipoDeMovimentoDeRebanhoVO(2, "Compra", NaturezasDeMovimentosDeRebanho.Entrada);
+        public static TipoDeMovimentoDeRebanhoVO Nascimento = new TipoDeMovimentoDeRebanhoVO(3, "Nascimento", NaturezasDeMovimentosDeRebanho.Entrada);
+        public static TipoDeMovimentoDeRebanhoVO EntradaPorTransferencia = new TipoDeMovimentoDeRebanhoVO(10, "Entrada por transferência", NaturezasDeMovimentosDeRebanho.Entrada);
+        public static TipoDeMovimentoDeRebanhoVO OutrasEntradas = new TipoDeMovimentoDeRebanhoVO(4, "Outras entradas", NaturezasDeMovimentosDeRebanho.Entrada);
 
-        public static TipoDeMovimentoDeRebanhoVO Venda = new TipoDeMovimentoDeRebanhoVO(5, "Venda", "Saída");
-        public static TipoDeMovimentoDeRebanhoVO Abate = new TipoDeMovimentoDeRebanhoVO(6, "Abate", "Saída");
-        public static TipoDeMovimentoDeRebanhoVO Perda = new TipoDeMovimentoDeRebanhoVO(7, "Perda", "Saída");
-        public static TipoDeMovimentoDeRebanhoVO SaidaPorTransferencia = new TipoDeMovimentoDeRebanhoVO(11, "Saída por transferência", "Saída");
-        public static TipoDeMovimentoDeRebanhoVO OutrasSaidas = new TipoDeMovimentoDeRebanhoVO(8, "Outras saídas", "Saída");
+        public static TipoDeMovimentoDeRebanhoVO Venda = new TipoDeMovimentoDeRebanhoVO(5, "Venda", NaturezasDeMovimentosDeRebanho.Saida);
+        public static TipoDeMovimentoDeRebanhoVO Abate = new TipoDeMovimentoDeRebanhoVO(6, "Abate", NaturezasDeMovimentosDeRebanho.Saida);
+        public static TipoDeMovimentoDeRebanhoVO Perda = new TipoDeMovimentoDeRebanhoVO(7, "Perda", NaturezasDeMovimentosDeRebanho.Saida);
+        public static TipoDeMovimentoDeRebanhoVO SaidaPorTransferencia = new TipoDeMovimentoDeRebanhoVO(11, "Saída por transferência", NaturezasDeMovimentosDeRebanho.Saida);
+        public static TipoDeMovimentoDeRebanhoVO OutrasSaidas = new TipoDeMovimentoDeRebanhoVO(8, "Outras saídas", NaturezasDeMovimentosDeRebanho.Saida);
 
-        public static TipoDeMovimentoDeRebanhoVO Pesagem = new TipoDeMovimentoDeRebanhoVO(9, "Pesagem", "Pesagem");
+        public static TipoDeMovimentoDeRebanhoVO Pesagem = new TipoDeMovimentoDeRebanhoVO(9, "Pesagem", NaturezasDeMovimentosDeRebanho.Pesagem);
 
         public int Id { get; set; }
         public string Nome { get; set; }
@@ -38,9 +39,9 @@ namespace Constants.VO
         /// <summary>
         /// A Natureza outside the three known texts leaves all three flags false.
         /// </summary>
-        public bool IsEntrada { get { return Natureza == "Entrada"; } }
-        public bool IsSaida { get { return Natureza == "Saída"; } }
-        public bool IsPesagem { get { return Natureza == "Pesagem"; } }
+        public bool IsEntrada { get { return Natureza == NaturezasDeMovimentosDeRebanho.Entrada; } }
+        public bool IsSaida { get { return Natureza == NaturezasDeMovimentosDeRebanho.Saida; } }
+        public bool IsPesagem { get { return Natureza == NaturezasDeMovimentosDeRebanho.Pesagem; } }
 
         /// <summary>
         /// This order is the display order, not Id order. Every instance must also appear here or

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Constants.Constants;
 
 namespace Constants.VO
 {
@@ -17,16 +18,16 @@ namespace Constants.VO
             "Transferência entre contas da mesma empresa",
             false,
             false,
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" },
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" });
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao },
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao });
 
         public static TipoDeTransferenciaEntreContasVO TransferenciaEntreEmpresas = new TipoDeTransferenciaEntreContasVO(
             2,
             "Transferência entre empresas",
             true,
             false,
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" },
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" });
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao },
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao });
 
         /// <summary>
         /// Loans and loan repayments are the only kinds that both cross companies and require a
@@ -37,16 +38,16 @@ namespace Constants.VO
             "Empréstimo (mútuo)",
             true,
             true,
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" },
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" });
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao },
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao });
 
         public static TipoDeTransferenciaEntreContasVO DevolucaoDeEmprestimo = new TipoDeTransferenciaEntreContasVO(
             4,
             "Devolução de empréstimo (mútuo)",
             true,
             true,
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" },
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" });
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao },
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao });
 
         /// <summary>
         /// Withdrawal and deposit are mirror images: a bank account to cash, and cash to a bank
@@ -57,16 +58,16 @@ namespace Constants.VO
             "Retirada (de banco para caixa)",
             false,
             false,
-            new List<string> { "BANCO CONTA MOVIMENTO" },
-            new List<string> { "DINHEIRO" });
+            new List<string> { TiposDeContasCorrentes.Banco },
+            new List<string> { TiposDeContasCorrentes.Dinheiro });
 
         public static TipoDeTransferenciaEntreContasVO Deposito = new TipoDeTransferenciaEntreContasVO(
             6,
             "Depósito (de caixa para banco)",
             false,
             false,
-            new List<string> { "DINHEIRO" },
-            new List<string> { "BANCO CONTA MOVIMENTO" });
+            new List<string> { TiposDeContasCorrentes.Dinheiro },
+            new List<string> { TiposDeContasCorrentes.Banco });
 
         /// <summary>
         /// Investment and redemption are also a mirrored pair, using "APLICAÇÃO" on the opposite
@@ -77,16 +78,16 @@ namespace Constants.VO
             "Aplicação",
             false,
             false,
-            new List<string> { "BANCO CONTA MOVIMENTO" },
-            new List<string> { "APLICAÇÃO" });
+            new List<string> { TiposDeContasCorrentes.Banco },
+            new List<string> { TiposDeContasCorrentes.Aplicacao });
 
         public static TipoDeTransferenciaEntreContasVO Resgate = new TipoDeTransferenciaEntreContasVO(
             8,
             "Resgate",
             false,
             false,
-            new List<string> { "APLICAÇÃO" },
-            new List<string> { "BANCO CONTA MOVIMENTO" });
+            new List<string> { TiposDeContasCorrentes.Aplicacao },
+            new List<string> { TiposDeContasCorrentes.Banco });
 
         /// <summary>
         /// The destination here may only be a "PASSIVO" account.
@@ -96,16 +97,16 @@ namespace Constants.VO
             "Pagamento de fatura de cartão de crédito",
             false,
             false,
-            new List<string> { "BANCO CONTA MOVIMENTO", "DINHEIRO", "COMPENSAÇÃO" },
-            new List<string> { "PASSIVO" });
+            new List<string> { TiposDeContasCorrentes.Banco, TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao },
+            new List<string> { TiposDeContasCorrentes.Passivo });
 
         public static TipoDeTransferenciaEntreContasVO DevolucaoDeCheques = new TipoDeTransferenciaEntreContasVO(
             10,
             "Devolução de cheque(s)",
             false,
             false,
-            new List<string> { "BANCO CONTA MOVIMENTO" },
-            new List<string> { "DINHEIRO", "COMPENSAÇÃO" });
+            new List<string> { TiposDeContasCorrentes.Banco },
+            new List<string> { TiposDeContasCorrentes.Dinheiro, TiposDeContasCorrentes.Compensacao });
 
         /// <summary>
         /// Display order differs from Id order: DevolucaoDeCheques (10) is listed before Aplicacao
