@@ -34,7 +34,7 @@ namespace Constants.VO
                 OperacaoNaoRealizada,
             };
 
-            dicionario = tipos.ToDictionary(t => t.Codigo, t => t);
+            dicionario = tipos.ToDictionary(t => t.Codigo);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Constants.VO
                 Contratante2,
             };
 
-            dicionario = tipos.ToDictionary(t => t.Codigo, t => t);
+            dicionario = tipos.ToDictionary(t => t.Codigo);
         }
 
         TipoDeResponsavelSeguroVO(int codigo, string nome)

@@ -25,7 +25,7 @@ namespace Constants.VO
                 TicketDeDestino,
             };
 
-            dicionario = tipos.ToDictionary(t => t.Codigo, t => t);
+            dicionario = tipos.ToDictionary(t => t.Codigo);
         }
 
         TipoDeSincronizacaoDePesosVO(int codigo, string nome)
